@@ -15,7 +15,7 @@ public class DateRandomGreeter : GlobalScope
     {
         CurrentDate = Microsoft.JScript.GlobalObject.Date.CreateInstance (new  Object  [] {});
         RandomValue = (System.Object)Microsoft.JScript.MathObject.random ();
-        Microsoft.JScript.ScriptStream.WriteLine("Hello, \\ntoday is " + Microsoft.JScript.Convert.ToString (CurrentDate, true) + "\\nand this is random - " + Microsoft.JScript.Convert.ToString (RandomValue, true));
+        Microsoft.JScript.ScriptStream.WriteLine("Hello, \ntoday is " + Microsoft.JScript.Convert.ToString (CurrentDate, true) + "\nand this is random - " + Microsoft.JScript.Convert.ToString (RandomValue, true));
         return null;
     } 
 } 
