@@ -14,7 +14,7 @@ public class DateRandomGreeter : GlobalScope
     public  Object  WriteGreeting ()
     {
         CurrentDate = Microsoft.JScript.GlobalObject.Date.CreateInstance (new  Object  [] {});
-        RandomValue = (System.Object)Microsoft.JScript.MathObject.random ();
+        RandomValue = Microsoft.JScript.MathObject.random ();
         Microsoft.JScript.ScriptStream.WriteLine("Hello, \ntoday is " + Microsoft.JScript.Convert.ToString (CurrentDate, true) + "\nand this is random - " + Microsoft.JScript.Convert.ToString (RandomValue, true));
         return null;
     } 
